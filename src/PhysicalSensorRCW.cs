@@ -167,7 +167,7 @@ namespace Iom4AcquisitionRCW
         }
 
         /// <summary>
-        /// DispId ...274 is absent here, so the unused slot stays reserved; adding a member between
+        /// DispId ...274 is FrameRate's setter slot, so this getter is ...275; adding a member between
         /// FrameRate and EstimatedExposureTime would shift the vtable.
         /// </summary>
         [DispId(1610678275)]
