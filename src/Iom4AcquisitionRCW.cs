@@ -516,11 +516,11 @@ namespace Iom4AcquisitionRCW
         }
 
         /// <summary>
-        /// The parameter is named energies, but its elements are ElementLine records marshalled as
-        /// VT_RECORD.
+        /// The element lines are ElementLine records marshalled as VT_RECORD, the same layout as
+        /// SupportedElementLines returns.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void SetElementLines([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_RECORD)] ElementLine[] energies);
+        void SetElementLines([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_RECORD)] ElementLine[] elementLines);
 
         /// <summary>
         /// The array is marshalled as a SafeArray of VT_R8, so it must be a double[]. Any other
